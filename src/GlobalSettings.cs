@@ -1,0 +1,1 @@
+public static class GlobalSettings { public static bool allowCheat = true; }
